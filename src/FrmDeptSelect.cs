@@ -57,9 +57,11 @@ namespace Com.Obvivio.OutpatientEMR.Main
         {
             try
             {                
-                // Runs for every key pressed in the list, not only Enter, so any keystroke
-                // confirms the current department.
-                BtnOk_Click(BtnOk, null);//按下enter也响应
+                // Enter confirms the current department; other keys move in the list.
+                if (e.KeyCode == Keys.Enter)
+                {
+                    BtnOk_Click(BtnOk, null);//按下enter也响应
+                }
             }
             catch (Exception ex)
             {

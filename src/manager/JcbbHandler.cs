@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Com.Obvivio.PubSystem.Common.DLL.Manager;
 
 namespace Com.Obvivio.OutpatientEMR.Main.manager
 {

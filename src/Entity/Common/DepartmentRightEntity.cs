@@ -1,0 +1,11 @@
+using System;
+
+namespace Com.Obvivio.OutpatientEMR.Entity.Common
+{
+    /// <summary>
+    /// 科室权限：登录科室下拉框的一项。
+    /// </summary>
+    public class DepartmentRightEntity
+    {
+    }
+}
