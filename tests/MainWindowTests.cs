@@ -11,7 +11,7 @@ using static Com.Obvivio.OutpatientEMR.Tests.Helpers;
 
 namespace Com.Obvivio.OutpatientEMR.Tests
 {
-    public class MessageTests
+    public class MainWindowTests
     {
         static FrmMain LogIn(string user, string password)
         {
@@ -52,6 +52,14 @@ namespace Com.Obvivio.OutpatientEMR.Tests
             main = LogIn("1002", "456");
             Assert.Equal(new[] { "3", "4" }, Listed(main));
             main.Close();
+        }
+
+        [Fact]
+        public void TheNativeDialogsAreFoundAndCalled()
+        {
+            JcbbHandler handler = new JcbbHandler();
+            handler.ShowMyJCBB("1001");
+            handler.ShowMyXTXX("1001");
         }
 
         [Fact]
