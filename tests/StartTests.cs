@@ -48,13 +48,19 @@ namespace Com.Obvivio.OutpatientEMR.Tests
             bool announced = false;
             Timer timer = Drive(form =>
             {
-                announced = true;
-                form.Close();
-                return true;
+                if (form.Text == "门诊电子病历")
+                {
+                    announced = true;
+                    form.Close();
+                }
+                return announced;
             });
+            Form login = new Form();
+            login.Show();
 
             File.Copy(typeof(Program).Assembly.Location, Path.Combine(update, "OutpatientEMR.exe"));
             OutpatientEMRUtil.StartUpdate();
+            Application.DoEvents();
             Assert.False(announced);
 
             File.Delete(Path.Combine(update, "OutpatientEMR.exe"));
@@ -63,6 +69,7 @@ namespace Com.Obvivio.OutpatientEMR.Tests
             builder.DefineDynamicModule("OutpatientEMR", "OutpatientEMR.exe");
             builder.Save("OutpatientEMR.exe");
             OutpatientEMRUtil.StartUpdate();
+            Application.DoEvents();
             timer.Stop();
             Assert.True(announced);
         }

@@ -2,6 +2,8 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.MedicalSystemCode;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Util;
@@ -42,7 +44,13 @@ namespace Com.Obvivio.OutpatientEMR.Common.Util
                 Version newVersion = AssemblyName.GetAssemblyName(file).Version;
                 if (newVersion > typeof(OutpatientEMRUtil).Assembly.GetName().Version)
                 {
-                    MessageBoxX.Show("门诊电子病历有新版本 " + newVersion + "，请退出后升级。", file, "门诊电子病历", MessageBoxIconX.Information);
+                    // Forms draw on one thread only: the notice goes to the thread of the first open form.
+                    while (Application.OpenForms.Count == 0)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    Application.OpenForms[0].BeginInvoke((MethodInvoker)(() =>
+                        MessageBoxX.Show("门诊电子病历有新版本 " + newVersion + "，请退出后升级。", file, "门诊电子病历", MessageBoxIconX.Information)));
                 }
             }
             catch (Exception ex)
