@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -45,11 +46,12 @@ namespace Com.Obvivio.OutpatientEMR.Common.Util
                 if (newVersion > typeof(OutpatientEMRUtil).Assembly.GetName().Version)
                 {
                     // Forms draw on one thread only: the notice goes to the thread of the first open form.
-                    while (Application.OpenForms.Count == 0)
+                    Form owner;
+                    while ((owner = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !f.IsDisposed)) == null)
                     {
                         Thread.Sleep(100);
                     }
-                    Application.OpenForms[0].BeginInvoke((MethodInvoker)(() =>
+                    owner.BeginInvoke((MethodInvoker)(() =>
                         MessageBoxX.Show("门诊电子病历有新版本 " + newVersion + "，请退出后升级。", file, "门诊电子病历", MessageBoxIconX.Information)));
                 }
             }
