@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Com.Obvivio.OutpatientEMR.Common.Util;
+using Com.Obvivio.OutpatientEMR.Main;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
@@ -56,6 +57,37 @@ namespace Com.Obvivio.OutpatientEMR.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        public class Seen
+        {
+            public int Listed;
+            public string Title;
+        }
+
+        /// <summary>
+        /// Confirms the department choice, then closes the main window once it has its title;
+        /// returns how many departments were listed and that title.
+        /// </summary>
+        public static Seen ChooseDepartmentThenClose()
+        {
+            Seen seen = new Seen();
+            Drive(form =>
+            {
+                if (form is FrmDeptSelect)
+                {
+                    seen.Listed = ((ComboBox)form.Controls.Find("CmbDept", true)[0]).Items.Count;
+                    Click(form, "BtnOk");
+                }
+                else if (form is FrmMain && form.Text != "门诊电子病历")
+                {
+                    seen.Title = form.Text;
+                    form.Close();
+                    return true;
+                }
+                return false;
+            });
+            return seen;
         }
 
         public static void Click(Form form, string button)

@@ -29,25 +29,11 @@ namespace Com.Obvivio.OutpatientEMR.Tests
         {
             // The standalone start works on the data beside the program: put it back afterwards.
             string data = File.ReadAllText(Path.Combine(BaseDirectory, "his-server.xml"));
-            string title = null;
-            Drive(form =>
-            {
-                if (form is FrmDeptSelect)
-                {
-                    Click(form, "BtnOk");
-                }
-                else if (form is FrmMain && form.Text != "门诊电子病历")
-                {
-                    title = form.Text;
-                    form.Close();
-                    return true;
-                }
-                return false;
-            });
+            Seen seen = ChooseDepartmentThenClose();
             try
             {
                 Program.startLogin(new[] { "1001", "123" });
-                Assert.Equal("门诊电子病历 - 内科门诊 - 张伟", title);
+                Assert.Equal("门诊电子病历 - 内科门诊 - 张伟", seen.Title);
                 Assert.Equal(1001, SystemUtil.userId);
                 Assert.Equal("1001", (string)Rows(BaseDirectory, "Xt_xtrz00").Single().Attribute("Ygbh00"));
             }

@@ -16,26 +16,10 @@ namespace Com.Obvivio.OutpatientEMR.Tests
         public void EmbeddedStartUsesTheProgramFolderAndTheGivenDepartment()
         {
             string dir = StartOnCopy();
-            int listed = 0;
-            string title = null;
-            Drive(form =>
-            {
-                if (form is FrmDeptSelect)
-                {
-                    listed = ((ComboBox)form.Controls.Find("CmbDept", true)[0]).Items.Count;
-                    Click(form, "BtnOk");
-                }
-                else if (form is FrmMain && form.Text != "门诊电子病历")
-                {
-                    title = form.Text;
-                    form.Close();
-                    return true;
-                }
-                return false;
-            });
+            Seen seen = ChooseDepartmentThenClose();
             Program.startMain("1001", "123", "201", dir);
-            Assert.Equal(1, listed);
-            Assert.Equal("门诊电子病历 - 高级专家门诊部 - 张伟", title);
+            Assert.Equal(1, seen.Listed);
+            Assert.Equal("门诊电子病历 - 高级专家门诊部 - 张伟", seen.Title);
             Assert.Equal("201", (string)Rows(dir, "Xt_xtrz00").Single().Attribute("Bmbh00"));
         }
 
