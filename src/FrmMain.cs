@@ -99,13 +99,13 @@ namespace Com.Obvivio.OutpatientEMR.Main
             foreach (DataRow row in depts.Rows)
             {
                 string[] dept = new[] { "Bmmc00", "Bmbh00", "Dyzyks", "Bktszx", "Jdbh01" }.Select(c => Convert.ToString(row[c])).ToArray();
+                DictionaryEntry item = new DictionaryEntry(dept[0], dept);
                 if (dept[1] == deptId)
                 {
-                    deptlist.Clear();
-                    deptlist.Add(new DictionaryEntry(dept[0], dept));
+                    deptlist = new ArrayList { item };
                     break;
                 }
-                deptlist.Add(new DictionaryEntry(dept[0], dept));
+                deptlist.Add(item);
             }
             using (FrmDeptSelect frm = new FrmDeptSelect(Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()), deptlist))
             {

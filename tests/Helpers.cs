@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.OutpatientEMR.Main;
+using Com.Obvivio.PubSystem.Common.MedicalSystemCode;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
@@ -28,7 +29,7 @@ namespace Com.Obvivio.OutpatientEMR.Tests
             config.Save(Path.Combine(dir, "OutpatientEMR.exe.config"));
             SystemUtil.secondPath = dir;
             OutpatientEMRUtil.SetSystemCodeOutpatientEMR();
-            OutpatientEMRUtil.StartSystemOutpatientEMR("MZDZBL");
+            OutpatientEMRUtil.StartSystemOutpatientEMR(AllSystemCode.SYS_Code);
             return dir;
         }
 
