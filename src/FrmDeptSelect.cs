@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using DevComponents.DotNetBar.Controls;
@@ -17,7 +18,9 @@ namespace Com.Obvivio.OutpatientEMR.Main
         public DepartmentRightEntity selectedDept 
         {
             get{
-                return (DepartmentRightEntity)CmbDept.SelectedItem;
+                // The list items are DictionaryEntry pairs; Value is {Bmmc00, Bmbh00, Dyzyks, Bktszx[, jdbh01_ks]}.
+                string[] dept = (string[])CmbDept.SelectedValue;
+                return dept == null ? null : new DepartmentRightEntity { Bmmc00 = dept[0], Bmbh00 = dept[1], Dyzyks = dept[2], Bktszx = dept[3], Jdbh01 = dept.Length > 4 ? dept[4] : null };
             }        
         }
         public FrmDeptSelect(int userId, ArrayList deptlist)
@@ -31,9 +34,10 @@ namespace Com.Obvivio.OutpatientEMR.Main
                 // Throws on an empty list. The catch reports it and leaves nothing selected, so OK
                 // then asks for a department.
                 object cItem = CmbDept.Items[0];
-                // Searches the parameter text for this machine's IP as a substring. If no item
-                // matches the name below, the first item stays selected.
-                if (SystemUtil.GetSystemParameter("YS_VIPKSIP", "").Contains(Com.Obvivio.PubSystem.Common.Util.SystemUtil.IPAddress))//VIP所在IP开vip门诊的主管
+                // Looks for this machine's IP as a whole address in the parameter text, so that
+                // 10.0.0.1 does not match 10.0.0.12. If no item matches the name below, the first
+                // item stays selected.
+                if (Regex.IsMatch(SystemUtil.GetSystemParameter("YS_VIPKSIP", ""), @"(?<![\d.])" + Regex.Escape(Com.Obvivio.PubSystem.Common.Util.SystemUtil.IPAddress) + @"(?![\d.])"))//VIP所在IP开vip门诊的主管
                 {
                     foreach (object cboItem in CmbDept.Items)
                     {

@@ -114,6 +114,7 @@ namespace Com.Obvivio.OutpatientEMR.Tests
             Assert.Empty(Rows(dir, "Xt_xtrz00"));
             keyDown.Invoke(frm, new object[] { null, new KeyEventArgs(Keys.Enter) });
             Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal("101", frm.selectedDept.Bmbh00);
             Assert.Equal("101", (string)Rows(dir, "Xt_xtrz00").Single().Attribute("Bmbh00"));
         }
     }

@@ -7,5 +7,10 @@ namespace Com.Obvivio.OutpatientEMR.Entity.Common
     /// </summary>
     public class DepartmentRightEntity
     {
+        public string Bmmc00;
+        public string Bmbh00;
+        public string Dyzyks;
+        public string Bktszx;
+        public string Jdbh01;
     }
 }
