@@ -37,13 +37,13 @@ namespace Com.Obvivio.OutpatientEMR.Main
                 // Looks for this machine's IP as a whole address in the parameter text, so that
                 // 10.0.0.1 does not match 10.0.0.12. If no item matches the name below, the first
                 // item stays selected.
-                if (Regex.IsMatch(SystemUtil.GetSystemParameter("YS_VIPKSIP", ""), @"(?<![\d.])" + Regex.Escape(Com.Obvivio.PubSystem.Common.Util.SystemUtil.IPAddress) + @"(?![\d.])"))//VIP所在IP开vip门诊的主管
+                if (Regex.IsMatch(SystemUtil.GetSystemParameter("YS_VIPKSIP", ""), @"(?<![\d.])" + Regex.Escape(SystemUtil.IPAddress) + @"(?![\d.])"))//VIP所在IP开vip门诊的主管
                 {
                     foreach (object cboItem in CmbDept.Items)
                     {
                         if (((DictionaryEntry)cboItem).Key.ToString() == "高级专家门诊部")
                         {
-                            cItem = (DictionaryEntry)cboItem;
+                            cItem = cboItem;
                             break;
                         }
                     }
