@@ -119,7 +119,7 @@ namespace Com.Obvivio.OutpatientEMR.Main.manager
                 // throws FormatException.
                 dto.Jsksbh = Convert.ToInt32(jsksbh);
                 dto.Jsygbh = Convert.ToInt32(jsygbh);
-                object obj = GetOutPutDataFromService.GetSelectObject(
+                GetOutPutDataFromService.GetSelectObject(
                    "PT_BACK_XTXX00_00002", dto);
                 // Returns true once the call returns, whatever the service result.
                 return true;
