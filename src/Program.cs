@@ -20,9 +20,9 @@ namespace Com.Obvivio.OutpatientEMR.Main
             SystemUtil.secondPath = dir;
             OutpatientEMRUtil.SetSystemCodeOutpatientEMR();
             OutpatientEMRUtil.StartSystemOutpatientEMR(AllSystemCode.SYS_Code);
-            FrmMain from = new FrmMain(userName, userPassword, deptId);
+            FrmMain frmMain = new FrmMain(userName, userPassword, deptId);
             // ShowDialog blocks the caller until the main form closes.
-            from.ShowDialog();
+            frmMain.ShowDialog();
         }
 
         public static void startLogin(string[] args)
@@ -42,11 +42,11 @@ namespace Com.Obvivio.OutpatientEMR.Main
             
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Form from = new FrmMain
+            Form frmMain = new FrmMain
                  {
                      args=args
                  };
-            Application.Run(from);
+            Application.Run(frmMain);
         }
 
         public static void StartUpdate()
